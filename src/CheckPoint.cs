@@ -130,7 +130,7 @@ namespace Patrol
                     return;
 
                 //获取终端号:门号:读卡器号
-                string Reader = doorNode.Parent.Tag.ToString() + ":" + doorNode.Tag.ToString() + ":" + TList.SelectedNode.Tag.ToString();
+                string Reader = doorNode.Parent.Tag.ToString() + ":" + doorNode.Tag.ToString() + ":" + ConvertReader(TList.SelectedNode.Tag.ToString(), Convert.ToInt32(doorNode.Parent.Tag)) + "_";
                 if (lvcp.Items != null)
                 {
                     foreach (var listview in lvcp.Items)

@@ -87,14 +87,14 @@ namespace Patrol
                 MessageBox.Show("不是工作日！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            List<CheckPoint> checkpointlist = tk.Route.CheckPointList;
+            List<CLIB.CheckPoint> checkpointlist = tk.Route.CheckPointList;
             List<record> records = record.Detail(tk.PatrolUser, tk.Route, start, end);
             List<record> exception = record.Exception(start, end);//异常记录
             List<TempEvent> eventlist = TempEvent.EventList(start,end);
 
             // Each checkpoint takes one status, checked in this order: abnormal record, special
             // event, normal record, unchecked. Only the first match from each list is used.
-            foreach (CheckPoint cp in checkpointlist)
+            foreach (CLIB.CheckPoint cp in checkpointlist)
             {
                 ListViewItem item = new ListViewItem();
                 item.Text = cp.Terminal + ":" + cp.Door + ":"+cp.Reader+"_"+cp.Name;
@@ -104,7 +104,7 @@ namespace Patrol
                     }); 
                 if (rec != null)
                 {
-                    EventCard ec = new EventCard(rec.CardID);
+                    CLIB.EventCard ec = new CLIB.EventCard(rec.CardID);
                     item.SubItems.Add(ec.CardType);
                     item.SubItems.Add(rec.sDateTime);
                     // The Tag strings are what bAnalyze_Click counts, so they must match its
