@@ -74,12 +74,27 @@ namespace Patrol
                 dlg.Document = _doc;
                 dlg.ShowDialog(this);
             }
+            // Mono's preview leaves its own controller on the document; printing needs the standard one.
+            _doc.PrintController = new StandardPrintController();
         }
 
+        // Mono's printing places text apart from lines, so each page is drawn as an image of
+        // 200 dpi (the page's units are 1/100 inch) and that image is printed.
         private void Doc_PrintPage(object sender, PrintPageEventArgs e)
         {
-            Graphics g = e.Graphics;
-            Rectangle area = e.MarginBounds;
+            using (Bitmap image = new Bitmap(e.PageBounds.Width * 2, e.PageBounds.Height * 2))
+            using (Graphics g = Graphics.FromImage(image))
+            {
+                g.Clear(Color.White);
+                g.ScaleTransform(2, 2);
+                e.HasMorePages = DrawPage(g, e.MarginBounds);
+                e.Graphics.DrawImage(image, e.PageBounds);
+            }
+        }
+
+        //画一页，还有未画的行时返回true
+        private bool DrawPage(Graphics g, Rectangle area)
+        {
             float y = area.Top;
             float rowHeight = Font.GetHeight(g) + 6;
             if (_nextRow == 0)
@@ -124,11 +139,15 @@ namespace Patrol
                 y += rowHeight;
             }
 
-            e.HasMorePages = _nextRow < Items.Count;
-            if (!e.HasMorePages && _strCount != "")
+            if (_nextRow < Items.Count)
+            {
+                return true;
+            }
+            if (_strCount != "")
             {
                 g.DrawString(_strCount, Font, Brushes.Black, area.Left, y + rowHeight / 2);
             }
+            return false;
         }
 
         private void DrawRow(Graphics g, string[] cells, Font font, float x, float y, float height, float scale)

@@ -39,6 +39,12 @@ namespace Patrol
                 txtName.Focus();
                 return;
             }
+            if (txtCard.Text.Trim() == "")
+            {
+                MessageBox.Show("请输入卡号！", "操作", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                txtCard.Focus();
+                return;
+            }
             // The card number is kept as the event-card screen keeps it: 8 uppercase hex digits.
             txtCard.Text = txtCard.Text.Trim().PadLeft(8, '0').ToUpper();
             if (!System.Text.RegularExpressions.Regex.IsMatch(txtCard.Text, @"^[A-F0-9]{8}$"))
