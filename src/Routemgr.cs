@@ -43,12 +43,8 @@ namespace Patrol
         //勾选选中线路的检查点
         private void lvroute_SelectedIndexChanged(object sender, EventArgs e)
         {
-            for (int i = 0; i < clbPoint.Items.Count; i++)
-            {
-                clbPoint.SetItemChecked(i, false);
-            }
-            if (lvroute.SelectedItems.Count == 0) return;
-            Route route = new Route(lvroute.SelectedItems[0].Tag.ToString());
+            // With no route selected, every checkpoint is unchecked.
+            Route route = lvroute.SelectedItems.Count == 0 ? new Route() : new Route(lvroute.SelectedItems[0].Tag.ToString());
             for (int i = 0; i < pointlist.Count; i++)
             {
                 string id = pointlist[i].ID;
