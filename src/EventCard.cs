@@ -39,6 +39,7 @@ namespace Patrol
         private void CardTypeList()
         {
             eventtype.Items.Clear();
+            lvcard.Items.Clear();
             lvcard.Groups.Clear();
             System.Data.DataSet ds = adoDal.GetDataSet("select cardtype from rEventCard group by cardtype", "cardtype");
             if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)

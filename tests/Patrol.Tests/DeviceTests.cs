@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -50,30 +52,63 @@ namespace Patrol.Tests
             return Helpers.CloseDialogs(Helpers.Find<Button>(form, "bAddCard").PerformClick);
         }
 
+        /// <summary>
+        /// Opens form as the main window does (ShowDialog), runs act once it is shown, closes it and
+        /// rethrows what act threw.
+        /// </summary>
+        private static void InDialog(Form form, Action act)
+        {
+            Exception error = null;
+            form.Shown += delegate
+            {
+                try { act(); }
+                catch (Exception ex) { error = ex; }
+                form.Close();
+            };
+            form.ShowDialog();
+            if (error != null)
+            {
+                ExceptionDispatchInfo.Capture(error).Throw();
+            }
+        }
+
         [Fact]
         public void EventCardScreenStoresHexCardsGroupedByType()
         {
+            // As Program.Main does; Mono lays out lvcard's groups only with visual styles on.
+            Application.EnableVisualStyles();
             Helpers.ResetDatabase();
+            new CLIB.EventCard { CardId = "00000ABC", CardType = "门坏" }.AddCard();
+            new CLIB.EventCard { CardId = "DEADBEEF", CardType = "巡查异常" }.AddCard();
             using (EventCard form = new EventCard())
             {
-                form.Show();
                 ListView lvcard = Helpers.Find<ListView>(form, "lvcard");
-                Assert.Empty(AddCard(form, "门坏", 0, "12345678"));
-                Assert.Empty(AddCard(form, "门坏", 1, "abc"));
-                Assert.Empty(AddCard(form, "巡查异常", 1, "DEADBEEF"));
-                Assert.Equal(2, lvcard.Groups.Count);
-                Assert.Equal(new[] { "00000ABC", "00BC614E" }, new[] { lvcard.Groups[1].Items[0].Text, lvcard.Groups[1].Items[1].Text });
-                Assert.Equal("巡查异常", lvcard.Groups[0].Header);
+                InDialog(form, delegate
+                {
+                    Assert.Empty(AddCard(form, "门坏", 0, "12345678"));
+                    Assert.Empty(AddCard(form, "火警", 1, "1a2b"));
+                    Assert.Equal(new[] { "巡查异常", "火警", "门坏" }, new[] { lvcard.Groups[0].Header, lvcard.Groups[1].Header, lvcard.Groups[2].Header });
+                    Assert.Equal("00001A2B", lvcard.Groups[1].Items[0].Text);
+                    Assert.Equal(new[] { "00000ABC", "00BC614E" }, new[] { lvcard.Groups[2].Items[0].Text, lvcard.Groups[2].Items[1].Text });
 
-                // Not decimal, not hex, and the same card again in the other entry mode.
-                Assert.Equal(new[] { "操作" }, AddCard(form, "门坏", 0, "12a"));
-                Assert.Equal(new[] { "操作" }, AddCard(form, "门坏", 1, "12G"));
-                Assert.Equal(new[] { "操作" }, AddCard(form, "锁坏", 1, "bc614e"));
-                Assert.Equal(3, lvcard.Items.Count);
+                    // Not decimal, not hex, and the same card again in the other entry mode.
+                    Assert.Equal(new[] { "操作" }, AddCard(form, "门坏", 0, "12a"));
+                    Assert.Equal(new[] { "操作" }, AddCard(form, "门坏", 1, "12G"));
+                    Assert.Equal(new[] { "操作" }, AddCard(form, "锁坏", 1, "bc614e"));
+                    Assert.Equal(4, lvcard.Items.Count);
+                });
             }
             Assert.Equal("门坏", new CLIB.EventCard("00BC614E").CardType);
-            Assert.True(new CLIB.EventCard("00BC614E").DelCard());
-            Assert.Equal(2, CLIB.EventCard.EventCardList().Count);
+            Assert.True(new CLIB.EventCard("00001A2B").DelCard());
+            using (EventCard form = new EventCard())
+            {
+                ListView lvcard = Helpers.Find<ListView>(form, "lvcard");
+                InDialog(form, delegate
+                {
+                    Assert.Equal(2, lvcard.Groups.Count);
+                    Assert.Equal(3, lvcard.Items.Count);
+                });
+            }
         }
     }
 }

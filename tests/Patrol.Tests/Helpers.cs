@@ -33,7 +33,7 @@ namespace Patrol.Tests
 
         /// <summary>
         /// Runs act while a timer closes every modal window it opens (a screen or a message box),
-        /// and returns the captions of the windows it closed, in order.
+        /// topmost first, and returns the captions of the windows it closed, in order.
         /// </summary>
         public static List<string> CloseDialogs(Action act)
         {
@@ -43,8 +43,9 @@ namespace Patrol.Tests
                 timer.Interval = 100;
                 timer.Tick += delegate
                 {
-                    foreach (Form f in Application.OpenForms)
+                    for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
                     {
+                        Form f = Application.OpenForms[i];
                         if (f.Modal)
                         {
                             closed.Add(f.Text);
