@@ -216,9 +216,11 @@ namespace Patrol
         //结束编辑将名称更新到数据库中
         private void lvcp_AfterLabelEdit(object sender, LabelEditEventArgs e)
         {
-            // A cancelled edit gives a null label, and nothing is written.
+            // A cancelled edit gives a null label: nothing is written, and the reload restores
+            // the Terminal:Door:Reader_ prefix that the double-click stripped.
             if (e.Label == null)
             {
+                CheckPointList();
                 return;
             }
             // e.Item indexes lvcp.Items, and its Tag is the checkpoint ID. The reload restores the

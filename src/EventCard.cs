@@ -106,8 +106,9 @@ namespace Patrol
                 try
                 {
                     // Decimal input is stored as 8 uppercase hex digits. For example, 12345678
-                    // becomes BC614E, stored as 00BC614E. Non-numeric input lands in the catch.
-                    CardID.Text = Convert.ToString(Convert.ToInt64(CardID.Text.Trim()), 16).PadLeft(8, '0').ToUpper();
+                    // becomes BC614E, stored as 00BC614E. Non-numeric, negative or over 32-bit
+                    // input lands in the catch.
+                    CardID.Text = Convert.ToString(Convert.ToUInt32(CardID.Text.Trim()), 16).PadLeft(8, '0').ToUpper();
                 }
                 catch
                 {
