@@ -133,9 +133,8 @@ namespace Patrol
                 string Reader = doorNode.Parent.Tag.ToString() + ":" + doorNode.Tag.ToString() + ":" + ConvertReader(TList.SelectedNode.Tag.ToString(), Convert.ToInt32(doorNode.Parent.Tag)) + "_";
                 if (lvcp.Items != null)
                 {
-                    foreach (var listview in lvcp.Items)
+                    foreach (ListViewItem lvi in lvcp.Items)
                     {
-                        ListViewItem lvi = (ListViewItem)listview;
                         if (lvi.Text.StartsWith(Reader))
                         {
                             //检查点包含该读卡器
