@@ -81,8 +81,7 @@ namespace Patrol.CLIB
                 this._StartTime = ds.Tables[0].Rows[0]["StartTime"].ToString();
 		        this._EndTime = ds.Tables[0].Rows[0]["EndTime"].ToString();
                 this._Workday = new List<DayOfWeek>();
-		        string dayS = ds.Tables[0].Rows[0]["Workday"].ToString();
-                string[] days = dayS.Split(',');
+                string[] days = ds.Tables[0].Rows[0]["Workday"].ToString().Split(',');
                 foreach (string day in days)
                 {
                     // Workday is stored as comma-separated DayOfWeek numbers, so Monday and
@@ -136,12 +135,7 @@ namespace Patrol.CLIB
 	        days = days.Substring(0, days.Length - 1);  //移除最后一个标点符号
 	        // days holds only digits and commas, so it is not escaped.
 	        string sqlS = "insert into rTask(PatrolUser,Route,StartTime,EndTime,Workday)values('" + EscapeSql(this._PatrolUser.ID) + "','" + EscapeSql(this._Route.RouteId) + "','" + EscapeSql(this._StartTime) + "','" + EscapeSql(this._EndTime) + "','" + days + "')";
-	        int iRowCnt = adoDal.UpdateRecordset(sqlS);
-	        if (iRowCnt > 0)
-	        {
-		        return true;
-	        }
-	        return false;
+	        return adoDal.UpdateRecordset(sqlS) > 0;
         }
 
         public bool UpdateTask()
@@ -161,12 +155,7 @@ namespace Patrol.CLIB
             }
             string sqlS = "update rTask set PatrolUser = '" + EscapeSql(this._PatrolUser.ID) + "',Route = '" + EscapeSql(this._Route.RouteId) + "',StartTime = '" + EscapeSql(this._StartTime) + "',EndTime = '" + EscapeSql(this._EndTime) + "',Workday = '" + days + "' where id = " + id;
 
-	        int iRowCnt = adoDal.UpdateRecordset(sqlS);
-	        if (iRowCnt > 0)
-	        {
-		        return true;
-	        }
-	        return false;
+	        return adoDal.UpdateRecordset(sqlS) > 0;
 
         }
         public bool DelTask()
@@ -177,12 +166,7 @@ namespace Patrol.CLIB
                 return false;
             }
             string strsql = "delete from rTask where id = " + id;
-            int iRowCnt = adoDal.UpdateRecordset(strsql);
-            if (iRowCnt > 0)
-            {
-                return true;
-            }
-            return false;
+            return adoDal.UpdateRecordset(strsql) > 0;
         }
 
         public static bool DelTask(string taskid)
@@ -193,12 +177,7 @@ namespace Patrol.CLIB
                 return false;
             }
             string strsql = "delete from rTask where id = " + id;
-            int iRowCnt = adoDal.UpdateRecordset(strsql);
-            if (iRowCnt > 0)
-            {
-                return true;
-            }
-            return false;
+            return adoDal.UpdateRecordset(strsql) > 0;
         }
 
         //返回所有一个人的任务
