@@ -44,8 +44,7 @@ namespace Patrol
         private void PatrolUser_SelectedIndexChanged(object sender, EventArgs e)
         {
            routelist.Items.Clear();
-           string userid = userlist[PatrolUser.SelectedIndex].ID;
-           tasklist = Patrol.CLIB.Task.TaskList(new Patrol.CLIB.PatrolUser(userid));
+           tasklist = Patrol.CLIB.Task.TaskList(userlist[PatrolUser.SelectedIndex]);
            foreach(Patrol.CLIB.Task t in tasklist)
            {
                 routelist.Items.Add(t.Route.RouteName);

@@ -68,7 +68,6 @@ namespace Patrol
             List<Task> tasklist = Task.TaskList(new PatrolUser(pid));
             ListViewItem lvi;
             String wd;
-            List<DayOfWeek> w;
             foreach (var item in tasklist)
             {
                 lvi = new ListViewItem();
@@ -78,8 +77,7 @@ namespace Patrol
                 lvi.SubItems.Add(item.StartTime);
                 lvi.SubItems.Add(item.EndTime);
                 wd = "";
-                w=item.Workday;
-                foreach (var d in w)
+                foreach (var d in item.Workday)
                 {
                     // Day names follow the current culture and are joined with commas, the
                     // trailing comma then trimmed: Monday and Friday give "Monday,Friday"; an
